@@ -1,0 +1,9 @@
+namespace Ch7_DefineAnInterface
+{
+    /// <summary>
+    /// Holds no members, so it implements nothing and adds no behaviour.
+    /// </summary>
+    public class SampleClass
+    {
+    }
+}
