@@ -8,10 +8,10 @@ namespace Ch7_DefineAnInterface
         string IMethod1(int value);
 
         /// <summary>
-        /// Both parameters are passed by value, so a handler setting Cancel never reaches the
+        /// Action is passed by value and Cancel by reference, so a handler setting Cancel reaches the
         /// raiser.
         /// </summary>
-        public delegate void IEventEventHandler(int Action, bool Cancel);
+        public delegate void IEventEventHandler(int Action, ref bool Cancel);
 
         /// <summary>
         /// Implementers must raise IEvent with an int action and bool flag.
